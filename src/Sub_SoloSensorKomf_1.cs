@@ -1,0 +1,73 @@
+/*
+ * Sub-product offered by SoloSensorsKomfort_V1_0 whose device consists of two subsystems, each
+ * backed by its own product list. The first read of SubSystems creates both lists and the
+ * subsystem array and caches them, so later reads return those same objects. Only the first
+ * panelProductList entry, Pr_BAUB_6125_02, sets it apart from Sub_SoloSensorKomf_2 and
+ * Sub_SoloSensor_3IR.
+ */
+namespace MELMENEX.toolB.ProductDatabase
+{
+    using MELMENEX.toolB.ProductData;
+    using MELMENEX.toolB.PDBEnums;
+
+    internal class Sub_SoloSensorKomf_1 :
+        Product
+    {
+        private Sub_SoloSensorKomf_1() 
+        {
+			Initialize(null, 0, null, 0x00, 0x00, 0, "Text_soloKomfortTastsensor1fach", null);
+        }
+
+        public static Sub_SoloSensorKomf_1 Create()
+        { 
+            return new Sub_SoloSensorKomf_1();
+        }
+
+        public override SubSystem[] SubSystems
+        {
+            get
+            {
+                if (subSystems == null)
+                {
+                    // Pr_BAUB_6125_02 comes first and the inactive choice last; this list goes to
+                    // the subsystem tagged AreaType.Surface with the text Text_Bedienelement.
+                    Product[] panelProductList = new Product[]
+                    {
+                        Pr_BAUB_6125_02.Create(),
+                        Pr_BAUB_Inaktiv.Create()
+                    };
+
+                    // Inactive choice first, followed by the same three products as the sibling
+                    // sub-products; this list goes to the subsystem tagged AreaType.Panel with the
+                    // text Text_UP_Einsatz.
+                    Product[] surfaceProductList = new Product[]
+                    {
+                            Pr_BAUB_Inaktiv.Create(),
+                            Pr_BAUB_6120_101.Create(),
+                            Pr_BAUB_6920.Create(),
+                            Pr_BAUB_6920_40_Solo.Create()
+                    };
+
+                    subSystems = new SubSystem[]
+                    {    
+                        new SubSystem(0xBE,
+                              panelProductList,
+                              null,
+                              "Text_Bedienelement",
+                              null,
+                              AreaType.Surface),
+
+                        new SubSystem(0x3E,
+                              surfaceProductList,
+                              null,
+                              "Text_UP_Einsatz",
+                              null,
+                              AreaType.Panel)
+                    };
+                }
+
+                return subSystems;
+            }
+        }
+    }
+}

@@ -1,0 +1,72 @@
+/*
+ * Sub-product offered by SoloSensorsKomfort_V1_0 that describes a device as two subsystems, each
+ * with its own list of products to choose from. The subsystem array and both lists are built
+ * together on the first read of SubSystems and cached in subSystems, so every later read shares
+ * the same instances. It is identical to Sub_SoloSensorKomf_1 and Sub_SoloSensorKomf_2 except for
+ * the first entry of panelProductList.
+ */
+namespace MELMENEX.toolB.ProductDatabase
+{
+    using MELMENEX.toolB.ProductData;
+	using MELMENEX.toolB.PDBEnums;
+
+    internal class Sub_SoloSensor_3IR :
+        Product
+    {
+        private Sub_SoloSensor_3IR() 
+        {
+			Initialize(null, 0, null, 0x00, 0x00, 0, "Text_soloTastsensor3fachundIR", null);
+        }
+
+        public static Sub_SoloSensor_3IR Create()
+        { 
+            return new Sub_SoloSensor_3IR();
+        }
+
+        public override SubSystem[] SubSystems
+        {
+            get
+            {
+                if (subSystems == null)
+                {
+                    // Holds Pr_BAUB_6129_03 with an inactive choice after it, and becomes the list
+                    // of the subsystem tagged AreaType.Surface with the text Text_Bedienelement.
+                    Product[] panelProductList = new Product[]
+                    {
+                        Pr_BAUB_6129_03.Create(),
+                        Pr_BAUB_Inaktiv.Create()
+                    };
+
+                    // Starts with the inactive choice and feeds the subsystem tagged
+                    // AreaType.Panel with the text Text_UP_Einsatz.
+                    Product[] surfaceProductList = new Product[]
+                    {
+                            Pr_BAUB_Inaktiv.Create(),
+                            Pr_BAUB_6120_101.Create(),
+                            Pr_BAUB_6920.Create(),
+                            Pr_BAUB_6920_40_Solo.Create()
+                    };
+
+                    subSystems = new SubSystem[]
+                    {    
+                        new SubSystem(0xBE,
+                              panelProductList,
+                              null,
+                              "Text_Bedienelement",
+                              null,
+                              AreaType.Surface),
+
+                        new SubSystem(0x3E,
+                              surfaceProductList,
+                              null,
+                              "Text_UP_Einsatz",
+                              null,
+                              AreaType.Panel)
+                    };
+                }
+
+                return subSystems;
+            }
+        }
+    }
+}
