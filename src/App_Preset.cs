@@ -1,0 +1,21 @@
+/*
+ * Preset-value general function, offered on the channels of Pr_GeneralFunktions.
+ * Each application is its own type, created for the channel that offers it.
+ */
+using MELMENEX.toolB.ProductData;
+
+namespace MELMENEX.toolB.ProductDatabase
+{
+    public class App_Preset : Application
+    {
+        private App_Preset(Channel channel)
+        {
+            Channel = channel;
+        }
+
+        public static App_Preset Create(Channel channel)
+        {
+            return new App_Preset(channel);
+        }
+    }
+}
