@@ -37,7 +37,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 {
                     products = new Product[]
                     {
-				        PrLst_Inaktiv_Sensor.Create(),
+				        Sub_Mul_Inaktiv.Create(),
 				        PrLst_SoloRTR2.Create(),
 				        PrLst_SoloRTR2_2fach.Create()
 			        };

@@ -1,6 +1,6 @@
 /*
  * Starter product that DeviceBuilding files under the key SoloTasterKomfort_3_1. Its only
- * sub-product is PrLst_SoloKomfort_1fach, so there is no inactive choice, and GetGeneralFunction
+ * sub-product is Sub_SoloSensorKomf_1_1, so there is no inactive choice, and GetGeneralFunction
  * returns null for this key.
  */
 namespace MELMENEX.toolB.ProductDatabase
@@ -35,7 +35,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 {
                     products = new Product[]
                     {
-                        PrLst_SoloKomfort_1fach.Create()
+                        Sub_SoloSensorKomf_1_1.Create()
                     };
                 }
 

@@ -1,6 +1,6 @@
 /*
  * Starter product that DeviceBuilding files under the key SoloTasterKomfort_3_2. Its one
- * sub-product is PrLst_SoloKomfort_2fach, with no inactive entry to choose, and GetGeneralFunction
+ * sub-product is Sub_SoloSensorKomf_2_1, with no inactive entry to choose, and GetGeneralFunction
  * returns null for this key.
  */
 namespace MELMENEX.toolB.ProductDatabase
@@ -35,7 +35,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 {
                     products = new Product[]
                     {
-                        PrLst_SoloKomfort_2fach.Create()
+                        Sub_SoloSensorKomf_2_1.Create()
                     };
                 }
 

@@ -1,6 +1,6 @@
 /*
  * Starter product that DeviceBuilding files under the key SoloTasterKomfort_3_3IR. Its single
- * sub-product is PrLst_SoloKomfort_3fachIR, so there is no inactive choice, and GetGeneralFunction
+ * sub-product is Sub_SoloSensor_3IR_1, so there is no inactive choice, and GetGeneralFunction
  * returns null for this key.
  */
 namespace MELMENEX.toolB.ProductDatabase
@@ -35,7 +35,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 {
                     products = new Product[]
                     {
-                        PrLst_SoloKomfort_3fachIR.Create()
+                        Sub_SoloSensor_3IR_1.Create()
                     };
                 }
 

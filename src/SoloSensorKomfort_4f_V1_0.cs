@@ -1,6 +1,6 @@
 /*
  * Starter product that DeviceBuilding files under the key SoloTasterKomfort_3_4. It offers only
- * PrLst_SoloKomfort_4fach, with no inactive entry, and GetGeneralFunction returns null for this
+ * Sub_SoloSensorKomf_4_1, with no inactive entry, and GetGeneralFunction returns null for this
  * key.
  */
 namespace MELMENEX.toolB.ProductDatabase
@@ -35,7 +35,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 {
                     products = new Product[]
                     {
-                        PrLst_SoloKomfort_4fach.Create()
+                        Sub_SoloSensorKomf_4_1.Create()
                     };
                 }
 

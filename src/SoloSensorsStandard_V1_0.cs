@@ -34,7 +34,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 {
                     products = new Product[]
 	                {
-				        PrLst_Inaktiv_Sensor.Create(),
+				        Sub_Mul_Inaktiv.Create(),
                         PrLst_SoloSensorStd_1.Create(),    
                         PrLst_SoloSensorStd_2.Create(),
                         PrLst_SoloSensorStd_4.Create()

@@ -37,7 +37,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 {
                     products = new Product[]
 	                {
-				        PrLst_Inaktiv_Sensor.Create(),
+				        Sub_Mul_Inaktiv.Create(),
                         PrLst_SoloStandardWaechter.Create(),
                         PrLst_SoloKomfortWaechter.Create()
 	                };

@@ -1,6 +1,7 @@
 /*
- * Inactive choice at the head of the sub-product lists of SoloSensorsKomfort_V1_0,
- * SoloSensorsKomfort_V1_1 and SoloWaechter_m_6920_40_V1_0; it has no subsystems.
+ * Inactive choice at the head of the sub-product lists of SoloRTR_V2_0, SoloSensorsKomfort_V1_0,
+ * SoloSensorsKomfort_V1_1, SoloSensorsStandard_V1_0, SoloWaechter_V1_0 and
+ * SoloWaechter_m_6920_40_V1_0; it has no subsystems.
  */
 namespace MELMENEX.toolB.ProductDatabase
 {

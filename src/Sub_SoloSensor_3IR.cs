@@ -29,11 +29,11 @@ namespace MELMENEX.toolB.ProductDatabase
             {
                 if (subSystems == null)
                 {
-                    // Holds Pr_BAUB_6129_03 with an inactive choice after it, and becomes the list
+                    // Holds Pr_BAUB_6129_04 with an inactive choice after it, and becomes the list
                     // of the subsystem tagged AreaType.Surface with the text Text_Bedienelement.
                     Product[] panelProductList = new Product[]
                     {
-                        Pr_BAUB_6129_03.Create(),
+                        Pr_BAUB_6129_04.Create(),
                         Pr_BAUB_Inaktiv.Create()
                     };
 

@@ -1,6 +1,6 @@
 /*
  * Describes a composite sensor through two cached slots. The operating-element slot offers
- * Pr_BAUB_6129_03 or Pr_BAUB_Inaktiv, and the flush-mount insert slot offers
+ * Pr_BAUB_6129_04 or Pr_BAUB_Inaktiv, and the flush-mount insert slot offers
  * Pr_BAUB_6x20_FanInSwitch or Pr_BAUB_6920_40_Solo.
  */
 using MELMENEX.toolB.ProductData;
@@ -33,7 +33,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 {
                     Product[] subSystem1Products = new Product[]
                     {
-                        Pr_BAUB_6129_03.Create(),
+                        Pr_BAUB_6129_04.Create(),
                         Pr_BAUB_Inaktiv.Create()
                     };
                     Product[] subSystem2Products = new Product[]

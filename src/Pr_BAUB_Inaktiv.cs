@@ -6,11 +6,11 @@ namespace MELMENEX.toolB.ProductDatabase
 {
     using MELMENEX.toolB.ProductData;
 
-    internal class Product_Disabled :
+    internal class Pr_BAUB_Inaktiv :
         Product
     {
 
-        private Product_Disabled() 
+        private Pr_BAUB_Inaktiv() 
         {
             Initialize(null, 1, null, 0x00, 0x00, 1, "Text_Inactiv", null);
 
@@ -18,9 +18,9 @@ namespace MELMENEX.toolB.ProductDatabase
             Disable = true;            
         }
 
-        public static Product_Disabled Create()
+        public static Pr_BAUB_Inaktiv Create()
         { 
-            return new Product_Disabled();
+            return new Pr_BAUB_Inaktiv();
         }
 
     }
