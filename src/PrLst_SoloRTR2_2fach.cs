@@ -1,0 +1,22 @@
+/*
+ * Product list of SoloRTR_V2_0 for the thermostat with a two-fold operating element. Its devices
+ * are not part of this database yet, so it offers no slots.
+ */
+using MELMENEX.toolB.ProductData;
+
+namespace MELMENEX.toolB.ProductDatabase
+{
+    internal class PrLst_SoloRTR2_2fach : Product
+    {
+        private PrLst_SoloRTR2_2fach()
+        {
+            Initialize(null, 0, null, 0, 0, 0, "Text_soloRaumtemperaturregler", null);
+        }
+
+        public static PrLst_SoloRTR2_2fach Create()
+        {
+            PrLst_SoloRTR2_2fach @object = new PrLst_SoloRTR2_2fach();
+            return @object;
+        }
+    }
+}

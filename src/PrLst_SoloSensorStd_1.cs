@@ -1,0 +1,22 @@
+/*
+ * Product list of the one-fold standard sensor, offered by SoloSensorsStandard_V1_0 and
+ * SoloSensorStandard_1f_V1_0. Its devices are not part of this database yet, so it offers no slots.
+ */
+using MELMENEX.toolB.ProductData;
+
+namespace MELMENEX.toolB.ProductDatabase
+{
+    internal class PrLst_SoloSensorStd_1 : Product
+    {
+        private PrLst_SoloSensorStd_1()
+        {
+            Initialize(null, 0, null, 0, 0, 0, "Text_soloStandard_Tastsensor1_fach", null);
+        }
+
+        public static PrLst_SoloSensorStd_1 Create()
+        {
+            PrLst_SoloSensorStd_1 @object = new PrLst_SoloSensorStd_1();
+            return @object;
+        }
+    }
+}

@@ -1,0 +1,22 @@
+/*
+ * Product list of the four-fold standard sensor, offered by SoloSensorsStandard_V1_0 and
+ * SoloSensorStandard_4f_V1_0. Its devices are not part of this database yet, so it offers no slots.
+ */
+using MELMENEX.toolB.ProductData;
+
+namespace MELMENEX.toolB.ProductDatabase
+{
+    internal class PrLst_SoloSensorStd_4 : Product
+    {
+        private PrLst_SoloSensorStd_4()
+        {
+            Initialize(null, 0, null, 0, 0, 0, "Text_soloStandard_Tastsensor4_fach", null);
+        }
+
+        public static PrLst_SoloSensorStd_4 Create()
+        {
+            PrLst_SoloSensorStd_4 @object = new PrLst_SoloSensorStd_4();
+            return @object;
+        }
+    }
+}

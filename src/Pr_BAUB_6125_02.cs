@@ -1,0 +1,22 @@
+/*
+ * One-fold comfort operating element, offered in the operating-element slot of the one-fold comfort
+ * sensors. Its channels are not part of this database yet.
+ */
+using MELMENEX.toolB.ProductData;
+
+namespace MELMENEX.toolB.ProductDatabase
+{
+    public class Pr_BAUB_6125_02 : Product
+    {
+        private Pr_BAUB_6125_02()
+        {
+            Initialize(null, 0, null, 0, 0, 0, "Text_Bedienelement1fach", null);
+        }
+
+        public static Pr_BAUB_6125_02 Create()
+        {
+            Pr_BAUB_6125_02 @object = new Pr_BAUB_6125_02();
+            return @object;
+        }
+    }
+}

@@ -1,0 +1,22 @@
+/*
+ * Four-fold comfort operating element, offered in the operating-element slot of the four-fold
+ * comfort sensors. Its channels are not part of this database yet.
+ */
+using MELMENEX.toolB.ProductData;
+
+namespace MELMENEX.toolB.ProductDatabase
+{
+    public class Pr_BAUB_6127_02 : Product
+    {
+        private Pr_BAUB_6127_02()
+        {
+            Initialize(null, 0, null, 0, 0, 0, "Text_Bedienelement4fach", null);
+        }
+
+        public static Pr_BAUB_6127_02 Create()
+        {
+            Pr_BAUB_6127_02 @object = new Pr_BAUB_6127_02();
+            return @object;
+        }
+    }
+}
