@@ -55,6 +55,7 @@ public class DeviceTests
             Catalogue.Pick(left, application);
             Assert.Equal(left.GetType().Name + "Rechts", left.DoubleChannel.GetType().Name);
             Assert.Equal(exists, left.DoubleChannel.Exists);
+            Catalogue.Pick(left, "App_Inaktiv");
         }
     }
 
