@@ -67,7 +67,7 @@ if (chosen == null) return Fail($"no product {args[1]} in this catalogue");
 foreach (string setting in args.Skip(2))
 {
     string[] parts = setting.Substring(1).Split('=', 2);
-    if (parts.Length != 2) return Fail($"setting {setting} is not P<i>=<option> or C<path>=<application>");
+    if (parts.Length != 2 || setting[0] != 'P' && setting[0] != 'C') return Fail($"setting {setting} is not P<i>=<option> or C<path>=<application>");
     if (setting[0] == 'P')
     {
         int index = int.Parse(parts[0]);
@@ -77,7 +77,7 @@ foreach (string setting in args.Skip(2))
             return Fail($"parameter {index} has no option {parts[1]}");
         parameter.ParameterValue = value;
     }
-    else if (setting[0] == 'C')
+    else
     {
         Channel[] level = chosen.Channels;
         Channel channel = null;
@@ -91,7 +91,6 @@ foreach (string setting in args.Skip(2))
         if (application == null) return Fail($"channel {parts[0]} offers no {parts[1]}");
         channel.Application = application;
     }
-    else return Fail($"setting {setting} is not P<i>=<option> or C<path>=<application>");
 }
 
 for (int i = 0; i < (chosen.Parameters?.Length ?? 0); i++)
