@@ -30,7 +30,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 if (subSystems == null)
                 {
                     // Pr_BAUB_6125_02 comes first and the inactive choice last; this list goes to
-                    // the subsystem tagged AreaType.Surface with the text Text_Bedienelement.
+                    // the subsystem tagged AreaType.Bedieneinsatz with the text Text_Bedienelement.
                     Product[] panelProductList = new Product[]
                     {
                         Pr_BAUB_6125_02.Create(),
@@ -38,7 +38,7 @@ namespace MELMENEX.toolB.ProductDatabase
                     };
 
                     // Inactive choice first, followed by the same three products as the sibling
-                    // sub-products; this list goes to the subsystem tagged AreaType.Panel with the
+                    // sub-products; this list goes to the subsystem tagged AreaType.UP_Einsatz with the
                     // text Text_UP_Einsatz.
                     Product[] surfaceProductList = new Product[]
                     {
@@ -55,14 +55,14 @@ namespace MELMENEX.toolB.ProductDatabase
                               null,
                               "Text_Bedienelement",
                               null,
-                              AreaType.Surface),
+                              AreaType.Bedieneinsatz),
 
                         new SubSystem(0x3E,
                               surfaceProductList,
                               null,
                               "Text_UP_Einsatz",
                               null,
-                              AreaType.Panel)
+                              AreaType.UP_Einsatz)
                     };
                 }
 

@@ -29,7 +29,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 if (subSystems == null)
                 {
                     // Pr_BAUB_6126_02 comes before the inactive choice; this list ends up in the
-                    // subsystem tagged AreaType.Surface with the text Text_Bedienelement.
+                    // subsystem tagged AreaType.Bedieneinsatz with the text Text_Bedienelement.
                     Product[] panelProductList = new Product[]
                     {
                         Pr_BAUB_6126_02.Create(),
@@ -38,7 +38,7 @@ namespace MELMENEX.toolB.ProductDatabase
 
                     // The inactive choice comes first here, followed by three products shared with
                     // the sibling sub-products; this list ends up in the subsystem tagged
-                    // AreaType.Panel with the text Text_UP_Einsatz.
+                    // AreaType.UP_Einsatz with the text Text_UP_Einsatz.
                     Product[] surfaceProductList = new Product[]
                     {
                             Pr_BAUB_Inaktiv.Create(),
@@ -54,14 +54,14 @@ namespace MELMENEX.toolB.ProductDatabase
                               null,
                               "Text_Bedienelement",
                               null,
-                              AreaType.Surface),
+                              AreaType.Bedieneinsatz),
 
                         new SubSystem(0x3E,
                               surfaceProductList,
                               null,
                               "Text_UP_Einsatz",
                               null,
-                              AreaType.Panel)
+                              AreaType.UP_Einsatz)
                     };
                 }
 

@@ -30,7 +30,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 if (subSystems == null)
                 {
                     // Holds Pr_BAUB_6129_04 with an inactive choice after it, and becomes the list
-                    // of the subsystem tagged AreaType.Surface with the text Text_Bedienelement.
+                    // of the subsystem tagged AreaType.Bedieneinsatz with the text Text_Bedienelement.
                     Product[] panelProductList = new Product[]
                     {
                         Pr_BAUB_6129_04.Create(),
@@ -38,7 +38,7 @@ namespace MELMENEX.toolB.ProductDatabase
                     };
 
                     // Starts with the inactive choice and feeds the subsystem tagged
-                    // AreaType.Panel with the text Text_UP_Einsatz.
+                    // AreaType.UP_Einsatz with the text Text_UP_Einsatz.
                     Product[] surfaceProductList = new Product[]
                     {
                             Pr_BAUB_Inaktiv.Create(),
@@ -54,14 +54,14 @@ namespace MELMENEX.toolB.ProductDatabase
                               null,
                               "Text_Bedienelement",
                               null,
-                              AreaType.Surface),
+                              AreaType.Bedieneinsatz),
 
                         new SubSystem(0x3E,
                               surfaceProductList,
                               null,
                               "Text_UP_Einsatz",
                               null,
-                              AreaType.Panel)
+                              AreaType.UP_Einsatz)
                     };
                 }
 

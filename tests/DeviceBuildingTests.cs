@@ -30,6 +30,8 @@ public class DeviceBuildingTests
             Assert.IsType(expected.GetType(), starter);
             Assert.NotEmpty(starter.Products);
             Assert.All(Catalogue.Tree(starter), product => Assert.NotNull(product.Text));
+            Assert.All(starter.Products.Where(list => list.SubSystems?.Length > 0), list => Assert.Equal(
+                new[] { AreaType.Bedieneinsatz, AreaType.UP_Einsatz }, list.SubSystems.Select(slot => slot.AreaType)));
         }
 
         var slots = Catalogue.Choose("SoloTasterKomfort_3_3IR").InitDeviceConfiguration().Products.Single().SubSystems;

@@ -6,7 +6,7 @@ namespace MELMENEX.toolB.PDBEnums
 {
     public enum ProductClass { Solo }
 
-    public enum AreaType { Surface, Panel, Bedieneinsatz, UP_Einsatz }
+    public enum AreaType { Bedieneinsatz, UP_Einsatz }
 
     public enum MediaType { Twisted_Pair }
 
