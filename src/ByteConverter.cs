@@ -1,5 +1,6 @@
 /*
- * Turns hex text into bytes, two hex digits per byte, in the order they appear in the text.
+ * Turns hex text into bytes, two hex digits per byte, in the order they appear in the text; a lone
+ * last digit makes the last byte.
  */
 namespace MELMENEX.toolB.ProductDatabase
 {
@@ -22,7 +23,7 @@ namespace MELMENEX.toolB.ProductDatabase
 
             for (uint i = 0; i < byteLength; i++)
             {
-                retBytes[i] = Convert.ToByte(hexText.Substring((int)(i * 2), 2),16);
+                retBytes[i] = Convert.ToByte(hexText.Substring((int)(i * 2), Math.Min(2, hexText.Length - (int)(i * 2))),16);
             }
             return retBytes;
         }
