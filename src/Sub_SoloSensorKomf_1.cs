@@ -2,7 +2,7 @@
  * Sub-product offered by SoloSensorsKomfort_V1_0 whose device consists of two subsystems, each
  * backed by its own product list. The first read of SubSystems creates both lists and the
  * subsystem array and caches them, so later reads return those same objects. Only the first
- * panelProductList entry, Pr_BAUB_6125_02, sets it apart from Sub_SoloSensorKomf_2 and
+ * subSystem1Products entry, Pr_BAUB_6125_02, sets it apart from Sub_SoloSensorKomf_2 and
  * Sub_SoloSensor_3IR.
  */
 namespace MELMENEX.toolB.ProductDatabase
@@ -31,7 +31,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 {
                     // Pr_BAUB_6125_02 comes first and the inactive choice last; this list goes to
                     // the subsystem tagged AreaType.Bedieneinsatz with the text Text_Bedienelement.
-                    Product[] panelProductList = new Product[]
+                    Product[] subSystem1Products = new Product[]
                     {
                         Pr_BAUB_6125_02.Create(),
                         Pr_BAUB_Inaktiv.Create()
@@ -40,7 +40,7 @@ namespace MELMENEX.toolB.ProductDatabase
                     // Inactive choice first, followed by the same three products as the sibling
                     // sub-products; this list goes to the subsystem tagged AreaType.UP_Einsatz with the
                     // text Text_UP_Einsatz.
-                    Product[] surfaceProductList = new Product[]
+                    Product[] subSystem2Products = new Product[]
                     {
                             Pr_BAUB_Inaktiv.Create(),
                             Pr_BAUB_6120_101.Create(),
@@ -51,14 +51,14 @@ namespace MELMENEX.toolB.ProductDatabase
                     subSystems = new SubSystem[]
                     {    
                         new SubSystem(0xBE,
-                              panelProductList,
+                              subSystem1Products,
                               null,
                               "Text_Bedienelement",
                               null,
                               AreaType.Bedieneinsatz),
 
                         new SubSystem(0x3E,
-                              surfaceProductList,
+                              subSystem2Products,
                               null,
                               "Text_UP_Einsatz",
                               null,

@@ -2,7 +2,7 @@
  * Sub-product offered by SoloSensorsKomfort_V1_0 that splits its device into two subsystems, each
  * with its own selectable products. Both product lists and the subsystem array are built on the
  * first SubSystems read and cached, so all later reads share them. It matches Sub_SoloSensorKomf_1
- * and Sub_SoloSensor_3IR except that panelProductList starts with Pr_BAUB_6126_02.
+ * and Sub_SoloSensor_3IR except that subSystem1Products starts with Pr_BAUB_6126_02.
  */
 namespace MELMENEX.toolB.ProductDatabase
 {
@@ -30,7 +30,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 {
                     // Pr_BAUB_6126_02 comes before the inactive choice; this list ends up in the
                     // subsystem tagged AreaType.Bedieneinsatz with the text Text_Bedienelement.
-                    Product[] panelProductList = new Product[]
+                    Product[] subSystem1Products = new Product[]
                     {
                         Pr_BAUB_6126_02.Create(),
                         Pr_BAUB_Inaktiv.Create()
@@ -39,7 +39,7 @@ namespace MELMENEX.toolB.ProductDatabase
                     // The inactive choice comes first here, followed by three products shared with
                     // the sibling sub-products; this list ends up in the subsystem tagged
                     // AreaType.UP_Einsatz with the text Text_UP_Einsatz.
-                    Product[] surfaceProductList = new Product[]
+                    Product[] subSystem2Products = new Product[]
                     {
                             Pr_BAUB_Inaktiv.Create(),
                             Pr_BAUB_6120_101.Create(),
@@ -50,14 +50,14 @@ namespace MELMENEX.toolB.ProductDatabase
                     subSystems = new SubSystem[]
                     {    
                         new SubSystem(0xBE,
-                              panelProductList,
+                              subSystem1Products,
                               null,
                               "Text_Bedienelement",
                               null,
                               AreaType.Bedieneinsatz),
 
                         new SubSystem(0x3E,
-                              surfaceProductList,
+                              subSystem2Products,
                               null,
                               "Text_UP_Einsatz",
                               null,

@@ -3,7 +3,7 @@
  * with its own list of products to choose from. The subsystem array and both lists are built
  * together on the first read of SubSystems and cached in subSystems, so every later read shares
  * the same instances. It is identical to Sub_SoloSensorKomf_1 and Sub_SoloSensorKomf_2 except for
- * the first entry of panelProductList.
+ * the first entry of subSystem1Products.
  */
 namespace MELMENEX.toolB.ProductDatabase
 {
@@ -31,7 +31,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 {
                     // Holds Pr_BAUB_6129_04 with an inactive choice after it, and becomes the list
                     // of the subsystem tagged AreaType.Bedieneinsatz with the text Text_Bedienelement.
-                    Product[] panelProductList = new Product[]
+                    Product[] subSystem1Products = new Product[]
                     {
                         Pr_BAUB_6129_04.Create(),
                         Pr_BAUB_Inaktiv.Create()
@@ -39,7 +39,7 @@ namespace MELMENEX.toolB.ProductDatabase
 
                     // Starts with the inactive choice and feeds the subsystem tagged
                     // AreaType.UP_Einsatz with the text Text_UP_Einsatz.
-                    Product[] surfaceProductList = new Product[]
+                    Product[] subSystem2Products = new Product[]
                     {
                             Pr_BAUB_Inaktiv.Create(),
                             Pr_BAUB_6120_101.Create(),
@@ -50,14 +50,14 @@ namespace MELMENEX.toolB.ProductDatabase
                     subSystems = new SubSystem[]
                     {    
                         new SubSystem(0xBE,
-                              panelProductList,
+                              subSystem1Products,
                               null,
                               "Text_Bedienelement",
                               null,
                               AreaType.Bedieneinsatz),
 
                         new SubSystem(0x3E,
-                              surfaceProductList,
+                              subSystem2Products,
                               null,
                               "Text_UP_Einsatz",
                               null,
