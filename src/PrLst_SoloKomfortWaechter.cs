@@ -15,8 +15,7 @@ namespace MELMENEX.toolB.ProductDatabase
 
         public static PrLst_SoloKomfortWaechter Create()
         {
-            PrLst_SoloKomfortWaechter @object = new PrLst_SoloKomfortWaechter();
-            return @object;
+            return new PrLst_SoloKomfortWaechter();
         }
 
         public override SubSystem[] SubSystems

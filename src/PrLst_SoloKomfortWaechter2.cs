@@ -15,8 +15,7 @@ namespace MELMENEX.toolB.ProductDatabase
 
         public static PrLst_SoloKomfortWaechter2 Create()
         {
-            PrLst_SoloKomfortWaechter2 @object = new PrLst_SoloKomfortWaechter2();
-            return @object;
+            return new PrLst_SoloKomfortWaechter2();
         }
 
         public override SubSystem[] SubSystems

@@ -14,8 +14,7 @@ namespace MELMENEX.toolB.ProductDatabase
 
         public static PrLst_SoloRTR2 Create()
         {
-            PrLst_SoloRTR2 @object = new PrLst_SoloRTR2();
-            return @object;
+            return new PrLst_SoloRTR2();
         }
     }
 }

@@ -15,8 +15,7 @@ namespace MELMENEX.toolB.ProductDatabase
 
         public static PrLst_SoloRTR3_2fach Create()
         {
-            PrLst_SoloRTR3_2fach @object = new PrLst_SoloRTR3_2fach();
-            return @object;
+            return new PrLst_SoloRTR3_2fach();
         }
     }
 }

@@ -15,8 +15,7 @@ namespace MELMENEX.toolB.ProductDatabase
 
         public static PrLst_SoloRTR3_oBE Create()
         {
-            PrLst_SoloRTR3_oBE @object = new PrLst_SoloRTR3_oBE();
-            return @object;
+            return new PrLst_SoloRTR3_oBE();
         }
 
         public override SubSystem[] SubSystems

@@ -15,8 +15,7 @@ namespace MELMENEX.toolB.ProductDatabase
 
         public static PrLst_SoloSensorStd_1 Create()
         {
-            PrLst_SoloSensorStd_1 @object = new PrLst_SoloSensorStd_1();
-            return @object;
+            return new PrLst_SoloSensorStd_1();
         }
     }
 }

@@ -15,8 +15,7 @@ namespace MELMENEX.toolB.ProductDatabase
 
         public static PrLst_SoloSensorStd_2 Create()
         {
-            PrLst_SoloSensorStd_2 @object = new PrLst_SoloSensorStd_2();
-            return @object;
+            return new PrLst_SoloSensorStd_2();
         }
     }
 }

@@ -15,8 +15,7 @@ namespace MELMENEX.toolB.ProductDatabase
 
         public static PrLst_SoloSensorStd_4 Create()
         {
-            PrLst_SoloSensorStd_4 @object = new PrLst_SoloSensorStd_4();
-            return @object;
+            return new PrLst_SoloSensorStd_4();
         }
     }
 }

@@ -15,8 +15,7 @@ namespace MELMENEX.toolB.ProductDatabase
 
         public static PrLst_SoloStandardWaechter Create()
         {
-            PrLst_SoloStandardWaechter @object = new PrLst_SoloStandardWaechter();
-            return @object;
+            return new PrLst_SoloStandardWaechter();
         }
 
         public override SubSystem[] SubSystems

@@ -16,8 +16,7 @@ namespace MELMENEX.toolB.ProductDatabase
 
         public static PrLst_SoloStandardWaechter2 Create()
         {
-            PrLst_SoloStandardWaechter2 @object = new PrLst_SoloStandardWaechter2();
-            return @object;
+            return new PrLst_SoloStandardWaechter2();
         }
 
         public override SubSystem[] SubSystems

@@ -20,8 +20,7 @@ namespace MELMENEX.toolB.ProductDatabase
 
         public static Pr_BAUB_6120_101 Create()
         {
-            Pr_BAUB_6120_101 @object = new Pr_BAUB_6120_101();
-            return @object;
+            return new Pr_BAUB_6120_101();
         }
 
         /// <summary>
@@ -30,11 +29,11 @@ namespace MELMENEX.toolB.ProductDatabase
         /// </summary>
         public static Pr_BAUB_6120_101 Create(byte address, MELMENEX.toolB.PDBEnums.AreaType areaType, bool visible)
         {
-            Pr_BAUB_6120_101 @object = new Pr_BAUB_6120_101();
-            @object.Address = address;
-            @object.AreaType = areaType;
-            @object.Visible = visible;
-            return @object;
+            Pr_BAUB_6120_101 product = new Pr_BAUB_6120_101();
+            product.Address = address;
+            product.AreaType = areaType;
+            product.Visible = visible;
+            return product;
         }
 
         public override bool IsBAU
@@ -78,8 +77,7 @@ namespace MELMENEX.toolB.ProductDatabase
 
             public static Channel_FanIn Create(Product product)
             {
-                Channel_FanIn @object = new Channel_FanIn(product);
-                return @object;
+                return new Channel_FanIn(product);
             }
 
             public override MELMENEX.toolB.ProductData.Application[] Applications

@@ -21,8 +21,7 @@ namespace MELMENEX.toolB.ProductDatabase
 
         public static Pr_BAUB_6122_01 Create()
         {
-            Pr_BAUB_6122_01 @object = new Pr_BAUB_6122_01();
-            return @object;
+            return new Pr_BAUB_6122_01();
         }
 
         /// <summary>
@@ -31,11 +30,11 @@ namespace MELMENEX.toolB.ProductDatabase
         /// </summary>
         public static Pr_BAUB_6122_01 Create(byte address, MELMENEX.toolB.PDBEnums.AreaType areaType, bool visible)
         {
-            Pr_BAUB_6122_01 @object = new Pr_BAUB_6122_01();
-            @object.Address = address;
-            @object.AreaType = areaType;
-            @object.Visible = visible;
-            return @object;
+            Pr_BAUB_6122_01 product = new Pr_BAUB_6122_01();
+            product.Address = address;
+            product.AreaType = areaType;
+            product.Visible = visible;
+            return product;
         }
 
         /// <summary>
@@ -107,8 +106,7 @@ namespace MELMENEX.toolB.ProductDatabase
 
             public static Par_Sensitivity Create(Product product)
             {
-                Par_Sensitivity @object = new Par_Sensitivity(product);
-                return @object;
+                return new Par_Sensitivity(product);
             }
 
             /// <summary>
@@ -134,8 +132,7 @@ namespace MELMENEX.toolB.ProductDatabase
 
                 public static Var_Sensitivity Create()
                 {
-                    Var_Sensitivity @object = new Var_Sensitivity();
-                    return @object;
+                    return new Var_Sensitivity();
                 }
             }
         }
@@ -152,8 +149,7 @@ namespace MELMENEX.toolB.ProductDatabase
 
             public static Channel_1 Create(Product product)
             {
-                Channel_1 @object = new Channel_1(product);
-                return @object;
+                return new Channel_1(product);
             }
 
             public override MELMENEX.toolB.ProductData.Application[] Applications
@@ -202,8 +198,7 @@ namespace MELMENEX.toolB.ProductDatabase
 
             public static Channel_2 Create(Product product)
             {
-                Channel_2 @object = new Channel_2(product);
-                return @object;
+                return new Channel_2(product);
             }
 
             public override MELMENEX.toolB.ProductData.Application[] Applications
@@ -248,8 +243,7 @@ namespace MELMENEX.toolB.ProductDatabase
 
             public static Channel_3 Create(Product product)
             {
-                Channel_3 @object = new Channel_3(product);
-                return @object;
+                return new Channel_3(product);
             }
 
             public override MELMENEX.toolB.ProductData.Application[] Applications
@@ -293,8 +287,7 @@ namespace MELMENEX.toolB.ProductDatabase
 
             public static Channel_4 Create(Product product)
             {
-                Channel_4 @object = new Channel_4(product);
-                return @object;
+                return new Channel_4(product);
             }
 
             public override MELMENEX.toolB.ProductData.Application[] Applications

@@ -15,8 +15,7 @@ namespace MELMENEX.toolB.ProductDatabase
 
         public static Pr_BAUB_6125_02 Create()
         {
-            Pr_BAUB_6125_02 @object = new Pr_BAUB_6125_02();
-            return @object;
+            return new Pr_BAUB_6125_02();
         }
     }
 }

@@ -15,8 +15,7 @@ namespace MELMENEX.toolB.ProductDatabase
 
         public static Pr_BAUB_6127_02 Create()
         {
-            Pr_BAUB_6127_02 @object = new Pr_BAUB_6127_02();
-            return @object;
+            return new Pr_BAUB_6127_02();
         }
     }
 }

@@ -33,15 +33,15 @@ namespace MELMENEX.toolB.ProductDatabase
 		/* <HOOK: Additional members */
 		public static Pr_BAUB_6128_28_oBE Create(byte address, PDBEnums.AreaType areaType, bool visible)
 		{
-			Pr_BAUB_6128_28_oBE ret = new Pr_BAUB_6128_28_oBE();
+			Pr_BAUB_6128_28_oBE product = new Pr_BAUB_6128_28_oBE();
 
 			// These are set after the constructor's Initialize call, so Initialize cannot
 			// overwrite them.
-			ret.Address = address;
-			ret.AreaType = areaType;
-			ret.Visible = visible;
+			product.Address = address;
+			product.AreaType = areaType;
+			product.Visible = visible;
 
-			return ret;
+			return product;
 		}
 		/* HOOK> */
 

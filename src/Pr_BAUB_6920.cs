@@ -15,8 +15,7 @@ namespace MELMENEX.toolB.ProductDatabase
 
         public static Pr_BAUB_6920 Create()
         {
-            Pr_BAUB_6920 @object = new Pr_BAUB_6920();
-            return @object;
+            return new Pr_BAUB_6920();
         }
     }
 }

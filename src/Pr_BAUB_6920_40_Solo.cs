@@ -15,8 +15,7 @@ namespace MELMENEX.toolB.ProductDatabase
 
         public static Pr_BAUB_6920_40_Solo Create()
         {
-            Pr_BAUB_6920_40_Solo @object = new Pr_BAUB_6920_40_Solo();
-            return @object;
+            return new Pr_BAUB_6920_40_Solo();
         }
     }
 }

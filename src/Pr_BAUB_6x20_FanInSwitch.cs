@@ -18,8 +18,7 @@ namespace MELMENEX.toolB.ProductDatabase
 
         public static Pr_BAUB_6x20_FanInSwitch Create()
         {
-            Pr_BAUB_6x20_FanInSwitch @object = new Pr_BAUB_6x20_FanInSwitch();
-            return @object;
+            return new Pr_BAUB_6x20_FanInSwitch();
         }
 
         /// <summary>
@@ -28,11 +27,11 @@ namespace MELMENEX.toolB.ProductDatabase
         /// </summary>
         public static Pr_BAUB_6x20_FanInSwitch Create(byte address, MELMENEX.toolB.PDBEnums.AreaType areaType, bool visible)
         {
-            Pr_BAUB_6x20_FanInSwitch @object = new Pr_BAUB_6x20_FanInSwitch();
-            @object.Address = address;
-            @object.AreaType = areaType;
-            @object.Visible = visible;
-            return @object;
+            Pr_BAUB_6x20_FanInSwitch product = new Pr_BAUB_6x20_FanInSwitch();
+            product.Address = address;
+            product.AreaType = areaType;
+            product.Visible = visible;
+            return product;
         }
 
         public override bool IsBAU
@@ -77,8 +76,7 @@ namespace MELMENEX.toolB.ProductDatabase
 
             public static Channel_FanIn Create(Product product)
             {
-                Channel_FanIn @object = new Channel_FanIn(product);
-                return @object;
+                return new Channel_FanIn(product);
             }
 
             public override MELMENEX.toolB.ProductData.Application[] Applications

@@ -21,8 +21,7 @@ namespace MELMENEX.toolB.ProductDatabase
 
         public static Pr_GeneralFunktions Create()
         {
-            Pr_GeneralFunktions @object = new Pr_GeneralFunktions();
-            return @object;
+            return new Pr_GeneralFunktions();
         }
 
         /// <summary>
@@ -31,11 +30,11 @@ namespace MELMENEX.toolB.ProductDatabase
         /// </summary>
         public static Pr_GeneralFunktions Create(byte address, MELMENEX.toolB.PDBEnums.AreaType areaType, bool visible)
         {
-            Pr_GeneralFunktions @object = new Pr_GeneralFunktions();
-            @object.Address = address;
-            @object.AreaType = areaType;
-            @object.Visible = visible;
-            return @object;
+            Pr_GeneralFunktions product = new Pr_GeneralFunktions();
+            product.Address = address;
+            product.AreaType = areaType;
+            product.Visible = visible;
+            return product;
         }
 
         public override MELMENEX.toolB.ProductData.Channel[] Channels
@@ -79,8 +78,7 @@ namespace MELMENEX.toolB.ProductDatabase
 
             public static Channel_1 Create()
             {
-                Channel_1 @object = new Channel_1();
-                return @object;
+                return new Channel_1();
             }
 
             public override MELMENEX.toolB.ProductData.Application[] Applications

@@ -17,8 +17,7 @@ namespace MELMENEX.toolB.ProductDatabase
 
         public static Sub_SoloSensorKomf_2_1 Create()
         {
-            Sub_SoloSensorKomf_2_1 @object = new Sub_SoloSensorKomf_2_1();
-            return @object;
+            return new Sub_SoloSensorKomf_2_1();
         }
 
         public override SubSystem[] SubSystems

@@ -19,8 +19,7 @@ namespace MELMENEX.toolB.ProductDatabase
 
         public static Sub_SoloSensorKomf_4 Create()
         {
-            Sub_SoloSensorKomf_4 @object = new Sub_SoloSensorKomf_4();
-            return @object;
+            return new Sub_SoloSensorKomf_4();
         }
 
         public override SubSystem[] SubSystems

@@ -20,8 +20,7 @@ namespace MELMENEX.toolB.ProductDatabase
         /// </summary>
         public static Sub_SoloSensor_3IR_1 Create()
         {
-            Sub_SoloSensor_3IR_1 @object = new Sub_SoloSensor_3IR_1();
-            return @object;
+            return new Sub_SoloSensor_3IR_1();
         }
 
         public override SubSystem[] SubSystems

@@ -16,8 +16,7 @@ namespace MELMENEX.toolB.ProductDatabase
 
         public static Sub_SoloWaechter Create()
         {
-            Sub_SoloWaechter @object = new Sub_SoloWaechter();
-            return @object;
+            return new Sub_SoloWaechter();
         }
 
         public override SubSystem[] SubSystems
