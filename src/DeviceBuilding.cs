@@ -88,8 +88,7 @@ namespace MELMENEX.toolB.ProductDatabase
 
         ProductData.Product[] ProductData.IInitialTypes.GetProducts()
         {
-            Product[] products = null;
-            return products;
+            return null;
         }
 
         ProductData.Product ProductData.IInitialTypes.GetGeneralFunction()

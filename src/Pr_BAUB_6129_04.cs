@@ -188,9 +188,9 @@ namespace MELMENEX.toolB.ProductDatabase
                     // the white group exist, 1 and 2 make the blue group exist, so 2 is the only
                     // value that shows both groups.
                     Options options = new Options();
-                    options["Text_Weiß"] = (int)(0);
-                    options["Text_Blau"] = (int)(1);
-                    options["Text_Weiß_Blau"] = (int)(2);
+                    options["Text_Weiß"] = 0L;
+                    options["Text_Blau"] = 1L;
+                    options["Text_Weiß_Blau"] = 2L;
                     Initialize(
                             options
                             );
