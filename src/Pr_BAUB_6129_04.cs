@@ -6,8 +6,8 @@
  * ApplyDeviceConfigurationParameters before returning it. Whether a channel exists is worked out
  * on every read. The two infrared groups read the value of Parameters[0], and each right-hand key
  * or rocker half reads the runtime type of the Application chosen on its left partner, which names
- * it back through DoubleChannel. All of these links use fixed array positions, so every Channels
- * array, the ChannelIndex enums and the hard-coded indices must keep the same order. Arrays are
+ * it back through DoubleChannel. All of these links index the arrays through the ChannelIndex and
+ * ParameterIndex enums, so every array and its enum must keep the same order. Arrays are
  * made on first access and kept in inherited fields, so later reads see the same channel and
  * application objects and the choices stored on them.
  */
@@ -75,8 +75,8 @@ namespace MELMENEX.toolB.ProductDatabase
 
         /// <summary>
         /// A one-element array: index 0 is the infrared range setting, which matches
-        /// ParameterIndex.Par_IR_Bereich, and both infrared group channels read it by that fixed
-        /// index, so a new parameter must be appended, not inserted in front.
+        /// ParameterIndex.Par_IR_Bereich, and both infrared group channels read it through that
+        /// name, so a new parameter must be appended, not inserted in front.
         /// </summary>
         public override Parameter[] Parameters
         {
@@ -281,10 +281,10 @@ namespace MELMENEX.toolB.ProductDatabase
                 {
                     // Convert.ToInt64 turns a null value into 0, so an existing parameter that
                     // holds no value yet counts as the white choice.
-                    if (Product.Parameters[0].Exists && 
-                        Convert.ToInt64(Product.Parameters[0].ParameterValue) == 0 ||
-                        Product.Parameters[0].Exists && 
-                        Convert.ToInt64(Product.Parameters[0].ParameterValue) == 2)
+                    if (Product.Parameters[(int)ParameterIndex.Par_IR_Bereich].Exists && 
+                        Convert.ToInt64(Product.Parameters[(int)ParameterIndex.Par_IR_Bereich].ParameterValue) == 0 ||
+                        Product.Parameters[(int)ParameterIndex.Par_IR_Bereich].Exists && 
+                        Convert.ToInt64(Product.Parameters[(int)ParameterIndex.Par_IR_Bereich].ParameterValue) == 2)
 
                         return true;
                     else
@@ -429,7 +429,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 {
                     get
                     {
-                        return Product.Channels[0].Channels[1];
+                        return Product.Channels[(int)Pr_BAUB_6129_04.ChannelIndex.Channel_IRWeiss].Channels[(int)ChannelIndex.Channel_TP1WeissRechts];
                     }
                 }
 
@@ -505,16 +505,16 @@ namespace MELMENEX.toolB.ProductDatabase
                         // Reads Product.Channels[0].Channels[0], the left half of this pair; that
                         // channel's Application must already be set, because GetType is called on
                         // it without a null test.
-                        if (Product.Channels[0].Channels[0].Application.GetType().Equals(typeof(App_SchaltenTaste)) ||
-                            Product.Channels[0].Channels[0].Application.GetType().Equals(typeof(App_WertTaste)) ||
-                            Product.Channels[0].Channels[0].Application.GetType().Equals(typeof(App_Wert_2Obj_Taste)) ||
-                            Product.Channels[0].Channels[0].Application.GetType().Equals(typeof(App_KurzLangTaste)) ||
-                            Product.Channels[0].Channels[0].Application.GetType().Equals(typeof(App_DimmenTaste)) ||
-                            Product.Channels[0].Channels[0].Application.GetType().Equals(typeof(App_JalousieTaste)) ||
-                            Product.Channels[0].Channels[0].Application.GetType().Equals(typeof(App_LszNebenstelleTaste)) ||
-                            Product.Channels[0].Channels[0].Application.GetType().Equals(typeof(App_RtrBetriebsartTaste)) ||
-                            Product.Channels[0].Channels[0].Application.GetType().Equals(typeof(App_MehrfachTaste)) ||
-                            Product.Channels[0].Channels[0].Application.GetType().Equals(typeof(App_StufenschalterTaste))
+                        if (Product.Channels[(int)Pr_BAUB_6129_04.ChannelIndex.Channel_IRWeiss].Channels[(int)ChannelIndex.Channel_TP1Weiss].Application.GetType().Equals(typeof(App_SchaltenTaste)) ||
+                            Product.Channels[(int)Pr_BAUB_6129_04.ChannelIndex.Channel_IRWeiss].Channels[(int)ChannelIndex.Channel_TP1Weiss].Application.GetType().Equals(typeof(App_WertTaste)) ||
+                            Product.Channels[(int)Pr_BAUB_6129_04.ChannelIndex.Channel_IRWeiss].Channels[(int)ChannelIndex.Channel_TP1Weiss].Application.GetType().Equals(typeof(App_Wert_2Obj_Taste)) ||
+                            Product.Channels[(int)Pr_BAUB_6129_04.ChannelIndex.Channel_IRWeiss].Channels[(int)ChannelIndex.Channel_TP1Weiss].Application.GetType().Equals(typeof(App_KurzLangTaste)) ||
+                            Product.Channels[(int)Pr_BAUB_6129_04.ChannelIndex.Channel_IRWeiss].Channels[(int)ChannelIndex.Channel_TP1Weiss].Application.GetType().Equals(typeof(App_DimmenTaste)) ||
+                            Product.Channels[(int)Pr_BAUB_6129_04.ChannelIndex.Channel_IRWeiss].Channels[(int)ChannelIndex.Channel_TP1Weiss].Application.GetType().Equals(typeof(App_JalousieTaste)) ||
+                            Product.Channels[(int)Pr_BAUB_6129_04.ChannelIndex.Channel_IRWeiss].Channels[(int)ChannelIndex.Channel_TP1Weiss].Application.GetType().Equals(typeof(App_LszNebenstelleTaste)) ||
+                            Product.Channels[(int)Pr_BAUB_6129_04.ChannelIndex.Channel_IRWeiss].Channels[(int)ChannelIndex.Channel_TP1Weiss].Application.GetType().Equals(typeof(App_RtrBetriebsartTaste)) ||
+                            Product.Channels[(int)Pr_BAUB_6129_04.ChannelIndex.Channel_IRWeiss].Channels[(int)ChannelIndex.Channel_TP1Weiss].Application.GetType().Equals(typeof(App_MehrfachTaste)) ||
+                            Product.Channels[(int)Pr_BAUB_6129_04.ChannelIndex.Channel_IRWeiss].Channels[(int)ChannelIndex.Channel_TP1Weiss].Application.GetType().Equals(typeof(App_StufenschalterTaste))
                             )
                             return true;
                         else
@@ -614,7 +614,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 {
                     get
                     {
-                        return Product.Channels[0].Channels[3];
+                        return Product.Channels[(int)Pr_BAUB_6129_04.ChannelIndex.Channel_IRWeiss].Channels[(int)ChannelIndex.Channel_TP2WeissRechts];
                     }
                 }
 
@@ -685,16 +685,16 @@ namespace MELMENEX.toolB.ProductDatabase
                         // Ten type tests joined by ||, so the result is true as soon as one
                         // matches; their order does not matter, only that the set matches the ten
                         // single-key entries of the Applications list.
-                        if (Product.Channels[0].Channels[2].Application.GetType().Equals(typeof(App_SchaltenTaste)) ||
-                            Product.Channels[0].Channels[2].Application.GetType().Equals(typeof(App_WertTaste)) ||
-                            Product.Channels[0].Channels[2].Application.GetType().Equals(typeof(App_Wert_2Obj_Taste)) ||
-                            Product.Channels[0].Channels[2].Application.GetType().Equals(typeof(App_KurzLangTaste)) ||
-                            Product.Channels[0].Channels[2].Application.GetType().Equals(typeof(App_DimmenTaste)) ||
-                            Product.Channels[0].Channels[2].Application.GetType().Equals(typeof(App_JalousieTaste)) ||
-                            Product.Channels[0].Channels[2].Application.GetType().Equals(typeof(App_LszNebenstelleTaste)) ||
-                            Product.Channels[0].Channels[2].Application.GetType().Equals(typeof(App_RtrBetriebsartTaste)) ||
-                            Product.Channels[0].Channels[2].Application.GetType().Equals(typeof(App_MehrfachTaste)) ||
-                            Product.Channels[0].Channels[2].Application.GetType().Equals(typeof(App_StufenschalterTaste))
+                        if (Product.Channels[(int)Pr_BAUB_6129_04.ChannelIndex.Channel_IRWeiss].Channels[(int)ChannelIndex.Channel_TP2Weiss].Application.GetType().Equals(typeof(App_SchaltenTaste)) ||
+                            Product.Channels[(int)Pr_BAUB_6129_04.ChannelIndex.Channel_IRWeiss].Channels[(int)ChannelIndex.Channel_TP2Weiss].Application.GetType().Equals(typeof(App_WertTaste)) ||
+                            Product.Channels[(int)Pr_BAUB_6129_04.ChannelIndex.Channel_IRWeiss].Channels[(int)ChannelIndex.Channel_TP2Weiss].Application.GetType().Equals(typeof(App_Wert_2Obj_Taste)) ||
+                            Product.Channels[(int)Pr_BAUB_6129_04.ChannelIndex.Channel_IRWeiss].Channels[(int)ChannelIndex.Channel_TP2Weiss].Application.GetType().Equals(typeof(App_KurzLangTaste)) ||
+                            Product.Channels[(int)Pr_BAUB_6129_04.ChannelIndex.Channel_IRWeiss].Channels[(int)ChannelIndex.Channel_TP2Weiss].Application.GetType().Equals(typeof(App_DimmenTaste)) ||
+                            Product.Channels[(int)Pr_BAUB_6129_04.ChannelIndex.Channel_IRWeiss].Channels[(int)ChannelIndex.Channel_TP2Weiss].Application.GetType().Equals(typeof(App_JalousieTaste)) ||
+                            Product.Channels[(int)Pr_BAUB_6129_04.ChannelIndex.Channel_IRWeiss].Channels[(int)ChannelIndex.Channel_TP2Weiss].Application.GetType().Equals(typeof(App_LszNebenstelleTaste)) ||
+                            Product.Channels[(int)Pr_BAUB_6129_04.ChannelIndex.Channel_IRWeiss].Channels[(int)ChannelIndex.Channel_TP2Weiss].Application.GetType().Equals(typeof(App_RtrBetriebsartTaste)) ||
+                            Product.Channels[(int)Pr_BAUB_6129_04.ChannelIndex.Channel_IRWeiss].Channels[(int)ChannelIndex.Channel_TP2Weiss].Application.GetType().Equals(typeof(App_MehrfachTaste)) ||
+                            Product.Channels[(int)Pr_BAUB_6129_04.ChannelIndex.Channel_IRWeiss].Channels[(int)ChannelIndex.Channel_TP2Weiss].Application.GetType().Equals(typeof(App_StufenschalterTaste))
                             )
                             return true;
                         else
@@ -793,7 +793,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 {
                     get
                     {
-                        return Product.Channels[0].Channels[5];
+                        return Product.Channels[(int)Pr_BAUB_6129_04.ChannelIndex.Channel_IRWeiss].Channels[(int)ChannelIndex.Channel_TP3WeissRechts];
                     }
                 }
 
@@ -865,16 +865,16 @@ namespace MELMENEX.toolB.ProductDatabase
                     {
                         // Each test calls GetType on the same Application again, so the left
                         // partner's Application must be non-null whenever this getter runs.
-                        if (Product.Channels[0].Channels[4].Application.GetType().Equals(typeof(App_SchaltenTaste)) ||
-                            Product.Channels[0].Channels[4].Application.GetType().Equals(typeof(App_WertTaste)) ||
-                            Product.Channels[0].Channels[4].Application.GetType().Equals(typeof(App_Wert_2Obj_Taste)) ||
-                            Product.Channels[0].Channels[4].Application.GetType().Equals(typeof(App_KurzLangTaste)) ||
-                            Product.Channels[0].Channels[4].Application.GetType().Equals(typeof(App_DimmenTaste)) ||
-                            Product.Channels[0].Channels[4].Application.GetType().Equals(typeof(App_JalousieTaste)) ||
-                            Product.Channels[0].Channels[4].Application.GetType().Equals(typeof(App_LszNebenstelleTaste)) ||
-                            Product.Channels[0].Channels[4].Application.GetType().Equals(typeof(App_RtrBetriebsartTaste)) ||
-                            Product.Channels[0].Channels[4].Application.GetType().Equals(typeof(App_MehrfachTaste)) ||
-                            Product.Channels[0].Channels[4].Application.GetType().Equals(typeof(App_StufenschalterTaste))
+                        if (Product.Channels[(int)Pr_BAUB_6129_04.ChannelIndex.Channel_IRWeiss].Channels[(int)ChannelIndex.Channel_TP3Weiss].Application.GetType().Equals(typeof(App_SchaltenTaste)) ||
+                            Product.Channels[(int)Pr_BAUB_6129_04.ChannelIndex.Channel_IRWeiss].Channels[(int)ChannelIndex.Channel_TP3Weiss].Application.GetType().Equals(typeof(App_WertTaste)) ||
+                            Product.Channels[(int)Pr_BAUB_6129_04.ChannelIndex.Channel_IRWeiss].Channels[(int)ChannelIndex.Channel_TP3Weiss].Application.GetType().Equals(typeof(App_Wert_2Obj_Taste)) ||
+                            Product.Channels[(int)Pr_BAUB_6129_04.ChannelIndex.Channel_IRWeiss].Channels[(int)ChannelIndex.Channel_TP3Weiss].Application.GetType().Equals(typeof(App_KurzLangTaste)) ||
+                            Product.Channels[(int)Pr_BAUB_6129_04.ChannelIndex.Channel_IRWeiss].Channels[(int)ChannelIndex.Channel_TP3Weiss].Application.GetType().Equals(typeof(App_DimmenTaste)) ||
+                            Product.Channels[(int)Pr_BAUB_6129_04.ChannelIndex.Channel_IRWeiss].Channels[(int)ChannelIndex.Channel_TP3Weiss].Application.GetType().Equals(typeof(App_JalousieTaste)) ||
+                            Product.Channels[(int)Pr_BAUB_6129_04.ChannelIndex.Channel_IRWeiss].Channels[(int)ChannelIndex.Channel_TP3Weiss].Application.GetType().Equals(typeof(App_LszNebenstelleTaste)) ||
+                            Product.Channels[(int)Pr_BAUB_6129_04.ChannelIndex.Channel_IRWeiss].Channels[(int)ChannelIndex.Channel_TP3Weiss].Application.GetType().Equals(typeof(App_RtrBetriebsartTaste)) ||
+                            Product.Channels[(int)Pr_BAUB_6129_04.ChannelIndex.Channel_IRWeiss].Channels[(int)ChannelIndex.Channel_TP3Weiss].Application.GetType().Equals(typeof(App_MehrfachTaste)) ||
+                            Product.Channels[(int)Pr_BAUB_6129_04.ChannelIndex.Channel_IRWeiss].Channels[(int)ChannelIndex.Channel_TP3Weiss].Application.GetType().Equals(typeof(App_StufenschalterTaste))
                             )
                             return true;
                         else
@@ -973,7 +973,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 {
                     get
                     {
-                        return Product.Channels[0].Channels[7];
+                        return Product.Channels[(int)Pr_BAUB_6129_04.ChannelIndex.Channel_IRWeiss].Channels[(int)ChannelIndex.Channel_TP4WeissRechts];
                     }
                 }
 
@@ -1044,16 +1044,16 @@ namespace MELMENEX.toolB.ProductDatabase
                     {
                         // Exact type comparison, so an Application that derives from one of these
                         // ten types would not count as single-key here.
-                        if (Product.Channels[0].Channels[6].Application.GetType().Equals(typeof(App_SchaltenTaste)) ||
-                            Product.Channels[0].Channels[6].Application.GetType().Equals(typeof(App_WertTaste)) ||
-                            Product.Channels[0].Channels[6].Application.GetType().Equals(typeof(App_Wert_2Obj_Taste)) ||
-                            Product.Channels[0].Channels[6].Application.GetType().Equals(typeof(App_KurzLangTaste)) ||
-                            Product.Channels[0].Channels[6].Application.GetType().Equals(typeof(App_DimmenTaste)) ||
-                            Product.Channels[0].Channels[6].Application.GetType().Equals(typeof(App_JalousieTaste)) ||
-                            Product.Channels[0].Channels[6].Application.GetType().Equals(typeof(App_LszNebenstelleTaste)) ||
-                            Product.Channels[0].Channels[6].Application.GetType().Equals(typeof(App_RtrBetriebsartTaste)) ||
-                            Product.Channels[0].Channels[6].Application.GetType().Equals(typeof(App_MehrfachTaste)) ||
-                            Product.Channels[0].Channels[6].Application.GetType().Equals(typeof(App_StufenschalterTaste))
+                        if (Product.Channels[(int)Pr_BAUB_6129_04.ChannelIndex.Channel_IRWeiss].Channels[(int)ChannelIndex.Channel_TP4Weiss].Application.GetType().Equals(typeof(App_SchaltenTaste)) ||
+                            Product.Channels[(int)Pr_BAUB_6129_04.ChannelIndex.Channel_IRWeiss].Channels[(int)ChannelIndex.Channel_TP4Weiss].Application.GetType().Equals(typeof(App_WertTaste)) ||
+                            Product.Channels[(int)Pr_BAUB_6129_04.ChannelIndex.Channel_IRWeiss].Channels[(int)ChannelIndex.Channel_TP4Weiss].Application.GetType().Equals(typeof(App_Wert_2Obj_Taste)) ||
+                            Product.Channels[(int)Pr_BAUB_6129_04.ChannelIndex.Channel_IRWeiss].Channels[(int)ChannelIndex.Channel_TP4Weiss].Application.GetType().Equals(typeof(App_KurzLangTaste)) ||
+                            Product.Channels[(int)Pr_BAUB_6129_04.ChannelIndex.Channel_IRWeiss].Channels[(int)ChannelIndex.Channel_TP4Weiss].Application.GetType().Equals(typeof(App_DimmenTaste)) ||
+                            Product.Channels[(int)Pr_BAUB_6129_04.ChannelIndex.Channel_IRWeiss].Channels[(int)ChannelIndex.Channel_TP4Weiss].Application.GetType().Equals(typeof(App_JalousieTaste)) ||
+                            Product.Channels[(int)Pr_BAUB_6129_04.ChannelIndex.Channel_IRWeiss].Channels[(int)ChannelIndex.Channel_TP4Weiss].Application.GetType().Equals(typeof(App_LszNebenstelleTaste)) ||
+                            Product.Channels[(int)Pr_BAUB_6129_04.ChannelIndex.Channel_IRWeiss].Channels[(int)ChannelIndex.Channel_TP4Weiss].Application.GetType().Equals(typeof(App_RtrBetriebsartTaste)) ||
+                            Product.Channels[(int)Pr_BAUB_6129_04.ChannelIndex.Channel_IRWeiss].Channels[(int)ChannelIndex.Channel_TP4Weiss].Application.GetType().Equals(typeof(App_MehrfachTaste)) ||
+                            Product.Channels[(int)Pr_BAUB_6129_04.ChannelIndex.Channel_IRWeiss].Channels[(int)ChannelIndex.Channel_TP4Weiss].Application.GetType().Equals(typeof(App_StufenschalterTaste))
                             )
                             return true;
                         else
@@ -1151,7 +1151,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 {
                     get
                     {
-                        return Product.Channels[0].Channels[9];
+                        return Product.Channels[(int)Pr_BAUB_6129_04.ChannelIndex.Channel_IRWeiss].Channels[(int)ChannelIndex.Channel_TP5WeissRechts];
                     }
                 }
 
@@ -1223,16 +1223,16 @@ namespace MELMENEX.toolB.ProductDatabase
                     {
                         // This is the last paired check in the white group; positions 10 to 14 are
                         // single keys with no partner and no Exists override.
-                        if (Product.Channels[0].Channels[8].Application.GetType().Equals(typeof(App_SchaltenTaste)) ||
-                            Product.Channels[0].Channels[8].Application.GetType().Equals(typeof(App_WertTaste)) ||
-                            Product.Channels[0].Channels[8].Application.GetType().Equals(typeof(App_Wert_2Obj_Taste)) ||
-                            Product.Channels[0].Channels[8].Application.GetType().Equals(typeof(App_KurzLangTaste)) ||
-                            Product.Channels[0].Channels[8].Application.GetType().Equals(typeof(App_DimmenTaste)) ||
-                            Product.Channels[0].Channels[8].Application.GetType().Equals(typeof(App_JalousieTaste)) ||
-                            Product.Channels[0].Channels[8].Application.GetType().Equals(typeof(App_LszNebenstelleTaste)) ||
-                            Product.Channels[0].Channels[8].Application.GetType().Equals(typeof(App_RtrBetriebsartTaste)) ||
-                            Product.Channels[0].Channels[8].Application.GetType().Equals(typeof(App_MehrfachTaste)) ||
-                            Product.Channels[0].Channels[8].Application.GetType().Equals(typeof(App_StufenschalterTaste))
+                        if (Product.Channels[(int)Pr_BAUB_6129_04.ChannelIndex.Channel_IRWeiss].Channels[(int)ChannelIndex.Channel_TP5Weiss].Application.GetType().Equals(typeof(App_SchaltenTaste)) ||
+                            Product.Channels[(int)Pr_BAUB_6129_04.ChannelIndex.Channel_IRWeiss].Channels[(int)ChannelIndex.Channel_TP5Weiss].Application.GetType().Equals(typeof(App_WertTaste)) ||
+                            Product.Channels[(int)Pr_BAUB_6129_04.ChannelIndex.Channel_IRWeiss].Channels[(int)ChannelIndex.Channel_TP5Weiss].Application.GetType().Equals(typeof(App_Wert_2Obj_Taste)) ||
+                            Product.Channels[(int)Pr_BAUB_6129_04.ChannelIndex.Channel_IRWeiss].Channels[(int)ChannelIndex.Channel_TP5Weiss].Application.GetType().Equals(typeof(App_KurzLangTaste)) ||
+                            Product.Channels[(int)Pr_BAUB_6129_04.ChannelIndex.Channel_IRWeiss].Channels[(int)ChannelIndex.Channel_TP5Weiss].Application.GetType().Equals(typeof(App_DimmenTaste)) ||
+                            Product.Channels[(int)Pr_BAUB_6129_04.ChannelIndex.Channel_IRWeiss].Channels[(int)ChannelIndex.Channel_TP5Weiss].Application.GetType().Equals(typeof(App_JalousieTaste)) ||
+                            Product.Channels[(int)Pr_BAUB_6129_04.ChannelIndex.Channel_IRWeiss].Channels[(int)ChannelIndex.Channel_TP5Weiss].Application.GetType().Equals(typeof(App_LszNebenstelleTaste)) ||
+                            Product.Channels[(int)Pr_BAUB_6129_04.ChannelIndex.Channel_IRWeiss].Channels[(int)ChannelIndex.Channel_TP5Weiss].Application.GetType().Equals(typeof(App_RtrBetriebsartTaste)) ||
+                            Product.Channels[(int)Pr_BAUB_6129_04.ChannelIndex.Channel_IRWeiss].Channels[(int)ChannelIndex.Channel_TP5Weiss].Application.GetType().Equals(typeof(App_MehrfachTaste)) ||
+                            Product.Channels[(int)Pr_BAUB_6129_04.ChannelIndex.Channel_IRWeiss].Channels[(int)ChannelIndex.Channel_TP5Weiss].Application.GetType().Equals(typeof(App_StufenschalterTaste))
                             )
                             return true;
                         else
@@ -1707,10 +1707,10 @@ namespace MELMENEX.toolB.ProductDatabase
                     // Same precedence as the white test: (exists and 1) or (exists and 2). A null
                     // value converts to 0, so an unset but existing parameter leaves this group
                     // hidden.
-                    if (Product.Parameters[0].Exists &&
-                        Convert.ToInt64(Product.Parameters[0].ParameterValue) == 1 ||
-                        Product.Parameters[0].Exists &&
-                        Convert.ToInt64(Product.Parameters[0].ParameterValue) == 2)
+                    if (Product.Parameters[(int)ParameterIndex.Par_IR_Bereich].Exists &&
+                        Convert.ToInt64(Product.Parameters[(int)ParameterIndex.Par_IR_Bereich].ParameterValue) == 1 ||
+                        Product.Parameters[(int)ParameterIndex.Par_IR_Bereich].Exists &&
+                        Convert.ToInt64(Product.Parameters[(int)ParameterIndex.Par_IR_Bereich].ParameterValue) == 2)
 
                         return true;
                     else
@@ -1841,7 +1841,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 {
                     get
                     {
-                        return Product.Channels[1].Channels[1];
+                        return Product.Channels[(int)Pr_BAUB_6129_04.ChannelIndex.Channel_IRBlau].Channels[(int)ChannelIndex.Channel_TP1BlauRechts];
                     }
                 }
 
@@ -1912,16 +1912,16 @@ namespace MELMENEX.toolB.ProductDatabase
                     {
                         // The left half at blue index 0 must have a non-null Application, since
                         // GetType is called on it in every test.
-                        if (Product.Channels[1].Channels[0].Application.GetType().Equals(typeof(App_SchaltenTaste)) ||
-                            Product.Channels[1].Channels[0].Application.GetType().Equals(typeof(App_WertTaste)) ||
-                            Product.Channels[1].Channels[0].Application.GetType().Equals(typeof(App_Wert_2Obj_Taste)) ||
-                            Product.Channels[1].Channels[0].Application.GetType().Equals(typeof(App_KurzLangTaste)) ||
-                            Product.Channels[1].Channels[0].Application.GetType().Equals(typeof(App_DimmenTaste)) ||
-                            Product.Channels[1].Channels[0].Application.GetType().Equals(typeof(App_JalousieTaste)) ||
-                            Product.Channels[1].Channels[0].Application.GetType().Equals(typeof(App_LszNebenstelleTaste)) ||
-                            Product.Channels[1].Channels[0].Application.GetType().Equals(typeof(App_RtrBetriebsartTaste)) ||
-                            Product.Channels[1].Channels[0].Application.GetType().Equals(typeof(App_MehrfachTaste)) ||
-                            Product.Channels[1].Channels[0].Application.GetType().Equals(typeof(App_StufenschalterTaste))
+                        if (Product.Channels[(int)Pr_BAUB_6129_04.ChannelIndex.Channel_IRBlau].Channels[(int)ChannelIndex.Channel_TP1Blau].Application.GetType().Equals(typeof(App_SchaltenTaste)) ||
+                            Product.Channels[(int)Pr_BAUB_6129_04.ChannelIndex.Channel_IRBlau].Channels[(int)ChannelIndex.Channel_TP1Blau].Application.GetType().Equals(typeof(App_WertTaste)) ||
+                            Product.Channels[(int)Pr_BAUB_6129_04.ChannelIndex.Channel_IRBlau].Channels[(int)ChannelIndex.Channel_TP1Blau].Application.GetType().Equals(typeof(App_Wert_2Obj_Taste)) ||
+                            Product.Channels[(int)Pr_BAUB_6129_04.ChannelIndex.Channel_IRBlau].Channels[(int)ChannelIndex.Channel_TP1Blau].Application.GetType().Equals(typeof(App_KurzLangTaste)) ||
+                            Product.Channels[(int)Pr_BAUB_6129_04.ChannelIndex.Channel_IRBlau].Channels[(int)ChannelIndex.Channel_TP1Blau].Application.GetType().Equals(typeof(App_DimmenTaste)) ||
+                            Product.Channels[(int)Pr_BAUB_6129_04.ChannelIndex.Channel_IRBlau].Channels[(int)ChannelIndex.Channel_TP1Blau].Application.GetType().Equals(typeof(App_JalousieTaste)) ||
+                            Product.Channels[(int)Pr_BAUB_6129_04.ChannelIndex.Channel_IRBlau].Channels[(int)ChannelIndex.Channel_TP1Blau].Application.GetType().Equals(typeof(App_LszNebenstelleTaste)) ||
+                            Product.Channels[(int)Pr_BAUB_6129_04.ChannelIndex.Channel_IRBlau].Channels[(int)ChannelIndex.Channel_TP1Blau].Application.GetType().Equals(typeof(App_RtrBetriebsartTaste)) ||
+                            Product.Channels[(int)Pr_BAUB_6129_04.ChannelIndex.Channel_IRBlau].Channels[(int)ChannelIndex.Channel_TP1Blau].Application.GetType().Equals(typeof(App_MehrfachTaste)) ||
+                            Product.Channels[(int)Pr_BAUB_6129_04.ChannelIndex.Channel_IRBlau].Channels[(int)ChannelIndex.Channel_TP1Blau].Application.GetType().Equals(typeof(App_StufenschalterTaste))
                             )
                             return true;
                         else
@@ -2016,7 +2016,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 {
                     get
                     {
-                        return Product.Channels[1].Channels[3];
+                        return Product.Channels[(int)Pr_BAUB_6129_04.ChannelIndex.Channel_IRBlau].Channels[(int)ChannelIndex.Channel_TP2BlauRechts];
                     }
                 }
 
@@ -2086,16 +2086,16 @@ namespace MELMENEX.toolB.ProductDatabase
                     {
                         // The ten || tests fall through to false when none matches, which includes
                         // the left half being set to App_Inaktiv.
-                        if (Product.Channels[1].Channels[2].Application.GetType().Equals(typeof(App_SchaltenTaste)) ||
-                            Product.Channels[1].Channels[2].Application.GetType().Equals(typeof(App_WertTaste)) ||
-                            Product.Channels[1].Channels[2].Application.GetType().Equals(typeof(App_Wert_2Obj_Taste)) ||
-                            Product.Channels[1].Channels[2].Application.GetType().Equals(typeof(App_KurzLangTaste)) ||
-                            Product.Channels[1].Channels[2].Application.GetType().Equals(typeof(App_DimmenTaste)) ||
-                            Product.Channels[1].Channels[2].Application.GetType().Equals(typeof(App_JalousieTaste)) ||
-                            Product.Channels[1].Channels[2].Application.GetType().Equals(typeof(App_LszNebenstelleTaste)) ||
-                            Product.Channels[1].Channels[2].Application.GetType().Equals(typeof(App_RtrBetriebsartTaste)) ||
-                            Product.Channels[1].Channels[2].Application.GetType().Equals(typeof(App_MehrfachTaste)) ||
-                            Product.Channels[1].Channels[2].Application.GetType().Equals(typeof(App_StufenschalterTaste))
+                        if (Product.Channels[(int)Pr_BAUB_6129_04.ChannelIndex.Channel_IRBlau].Channels[(int)ChannelIndex.Channel_TP2Blau].Application.GetType().Equals(typeof(App_SchaltenTaste)) ||
+                            Product.Channels[(int)Pr_BAUB_6129_04.ChannelIndex.Channel_IRBlau].Channels[(int)ChannelIndex.Channel_TP2Blau].Application.GetType().Equals(typeof(App_WertTaste)) ||
+                            Product.Channels[(int)Pr_BAUB_6129_04.ChannelIndex.Channel_IRBlau].Channels[(int)ChannelIndex.Channel_TP2Blau].Application.GetType().Equals(typeof(App_Wert_2Obj_Taste)) ||
+                            Product.Channels[(int)Pr_BAUB_6129_04.ChannelIndex.Channel_IRBlau].Channels[(int)ChannelIndex.Channel_TP2Blau].Application.GetType().Equals(typeof(App_KurzLangTaste)) ||
+                            Product.Channels[(int)Pr_BAUB_6129_04.ChannelIndex.Channel_IRBlau].Channels[(int)ChannelIndex.Channel_TP2Blau].Application.GetType().Equals(typeof(App_DimmenTaste)) ||
+                            Product.Channels[(int)Pr_BAUB_6129_04.ChannelIndex.Channel_IRBlau].Channels[(int)ChannelIndex.Channel_TP2Blau].Application.GetType().Equals(typeof(App_JalousieTaste)) ||
+                            Product.Channels[(int)Pr_BAUB_6129_04.ChannelIndex.Channel_IRBlau].Channels[(int)ChannelIndex.Channel_TP2Blau].Application.GetType().Equals(typeof(App_LszNebenstelleTaste)) ||
+                            Product.Channels[(int)Pr_BAUB_6129_04.ChannelIndex.Channel_IRBlau].Channels[(int)ChannelIndex.Channel_TP2Blau].Application.GetType().Equals(typeof(App_RtrBetriebsartTaste)) ||
+                            Product.Channels[(int)Pr_BAUB_6129_04.ChannelIndex.Channel_IRBlau].Channels[(int)ChannelIndex.Channel_TP2Blau].Application.GetType().Equals(typeof(App_MehrfachTaste)) ||
+                            Product.Channels[(int)Pr_BAUB_6129_04.ChannelIndex.Channel_IRBlau].Channels[(int)ChannelIndex.Channel_TP2Blau].Application.GetType().Equals(typeof(App_StufenschalterTaste))
                             )
                             return true;
                         else
@@ -2190,7 +2190,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 {
                     get
                     {
-                        return Product.Channels[1].Channels[5];
+                        return Product.Channels[(int)Pr_BAUB_6129_04.ChannelIndex.Channel_IRBlau].Channels[(int)ChannelIndex.Channel_TP3BlauRechts];
                     }
                 }
 
@@ -2259,16 +2259,16 @@ namespace MELMENEX.toolB.ProductDatabase
                     {
                         // Exact type equality, so only these ten concrete application types make
                         // this half appear.
-                        if (Product.Channels[1].Channels[4].Application.GetType().Equals(typeof(App_SchaltenTaste)) ||
-                            Product.Channels[1].Channels[4].Application.GetType().Equals(typeof(App_WertTaste)) ||
-                            Product.Channels[1].Channels[4].Application.GetType().Equals(typeof(App_Wert_2Obj_Taste)) ||
-                            Product.Channels[1].Channels[4].Application.GetType().Equals(typeof(App_KurzLangTaste)) ||
-                            Product.Channels[1].Channels[4].Application.GetType().Equals(typeof(App_DimmenTaste)) ||
-                            Product.Channels[1].Channels[4].Application.GetType().Equals(typeof(App_JalousieTaste)) ||
-                            Product.Channels[1].Channels[4].Application.GetType().Equals(typeof(App_LszNebenstelleTaste)) ||
-                            Product.Channels[1].Channels[4].Application.GetType().Equals(typeof(App_RtrBetriebsartTaste)) ||
-                            Product.Channels[1].Channels[4].Application.GetType().Equals(typeof(App_MehrfachTaste)) ||
-                            Product.Channels[1].Channels[4].Application.GetType().Equals(typeof(App_StufenschalterTaste))
+                        if (Product.Channels[(int)Pr_BAUB_6129_04.ChannelIndex.Channel_IRBlau].Channels[(int)ChannelIndex.Channel_TP3Blau].Application.GetType().Equals(typeof(App_SchaltenTaste)) ||
+                            Product.Channels[(int)Pr_BAUB_6129_04.ChannelIndex.Channel_IRBlau].Channels[(int)ChannelIndex.Channel_TP3Blau].Application.GetType().Equals(typeof(App_WertTaste)) ||
+                            Product.Channels[(int)Pr_BAUB_6129_04.ChannelIndex.Channel_IRBlau].Channels[(int)ChannelIndex.Channel_TP3Blau].Application.GetType().Equals(typeof(App_Wert_2Obj_Taste)) ||
+                            Product.Channels[(int)Pr_BAUB_6129_04.ChannelIndex.Channel_IRBlau].Channels[(int)ChannelIndex.Channel_TP3Blau].Application.GetType().Equals(typeof(App_KurzLangTaste)) ||
+                            Product.Channels[(int)Pr_BAUB_6129_04.ChannelIndex.Channel_IRBlau].Channels[(int)ChannelIndex.Channel_TP3Blau].Application.GetType().Equals(typeof(App_DimmenTaste)) ||
+                            Product.Channels[(int)Pr_BAUB_6129_04.ChannelIndex.Channel_IRBlau].Channels[(int)ChannelIndex.Channel_TP3Blau].Application.GetType().Equals(typeof(App_JalousieTaste)) ||
+                            Product.Channels[(int)Pr_BAUB_6129_04.ChannelIndex.Channel_IRBlau].Channels[(int)ChannelIndex.Channel_TP3Blau].Application.GetType().Equals(typeof(App_LszNebenstelleTaste)) ||
+                            Product.Channels[(int)Pr_BAUB_6129_04.ChannelIndex.Channel_IRBlau].Channels[(int)ChannelIndex.Channel_TP3Blau].Application.GetType().Equals(typeof(App_RtrBetriebsartTaste)) ||
+                            Product.Channels[(int)Pr_BAUB_6129_04.ChannelIndex.Channel_IRBlau].Channels[(int)ChannelIndex.Channel_TP3Blau].Application.GetType().Equals(typeof(App_MehrfachTaste)) ||
+                            Product.Channels[(int)Pr_BAUB_6129_04.ChannelIndex.Channel_IRBlau].Channels[(int)ChannelIndex.Channel_TP3Blau].Application.GetType().Equals(typeof(App_StufenschalterTaste))
                             )
                             return true;
                         else
@@ -2362,7 +2362,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 {
                     get
                     {
-                        return Product.Channels[1].Channels[7];
+                        return Product.Channels[(int)Pr_BAUB_6129_04.ChannelIndex.Channel_IRBlau].Channels[(int)ChannelIndex.Channel_TP4BlauRechts];
                     }
                 }
 
@@ -2432,16 +2432,16 @@ namespace MELMENEX.toolB.ProductDatabase
                     {
                         // The left partner's Application must be set before this is read, since
                         // every test calls GetType on it.
-                        if (Product.Channels[1].Channels[6].Application.GetType().Equals(typeof(App_SchaltenTaste)) ||
-                            Product.Channels[1].Channels[6].Application.GetType().Equals(typeof(App_WertTaste)) ||
-                            Product.Channels[1].Channels[6].Application.GetType().Equals(typeof(App_Wert_2Obj_Taste)) ||
-                            Product.Channels[1].Channels[6].Application.GetType().Equals(typeof(App_KurzLangTaste)) ||
-                            Product.Channels[1].Channels[6].Application.GetType().Equals(typeof(App_DimmenTaste)) ||
-                            Product.Channels[1].Channels[6].Application.GetType().Equals(typeof(App_JalousieTaste)) ||
-                            Product.Channels[1].Channels[6].Application.GetType().Equals(typeof(App_LszNebenstelleTaste)) ||
-                            Product.Channels[1].Channels[6].Application.GetType().Equals(typeof(App_RtrBetriebsartTaste)) ||
-                            Product.Channels[1].Channels[6].Application.GetType().Equals(typeof(App_MehrfachTaste)) ||
-                            Product.Channels[1].Channels[6].Application.GetType().Equals(typeof(App_StufenschalterTaste))
+                        if (Product.Channels[(int)Pr_BAUB_6129_04.ChannelIndex.Channel_IRBlau].Channels[(int)ChannelIndex.Channel_TP4Blau].Application.GetType().Equals(typeof(App_SchaltenTaste)) ||
+                            Product.Channels[(int)Pr_BAUB_6129_04.ChannelIndex.Channel_IRBlau].Channels[(int)ChannelIndex.Channel_TP4Blau].Application.GetType().Equals(typeof(App_WertTaste)) ||
+                            Product.Channels[(int)Pr_BAUB_6129_04.ChannelIndex.Channel_IRBlau].Channels[(int)ChannelIndex.Channel_TP4Blau].Application.GetType().Equals(typeof(App_Wert_2Obj_Taste)) ||
+                            Product.Channels[(int)Pr_BAUB_6129_04.ChannelIndex.Channel_IRBlau].Channels[(int)ChannelIndex.Channel_TP4Blau].Application.GetType().Equals(typeof(App_KurzLangTaste)) ||
+                            Product.Channels[(int)Pr_BAUB_6129_04.ChannelIndex.Channel_IRBlau].Channels[(int)ChannelIndex.Channel_TP4Blau].Application.GetType().Equals(typeof(App_DimmenTaste)) ||
+                            Product.Channels[(int)Pr_BAUB_6129_04.ChannelIndex.Channel_IRBlau].Channels[(int)ChannelIndex.Channel_TP4Blau].Application.GetType().Equals(typeof(App_JalousieTaste)) ||
+                            Product.Channels[(int)Pr_BAUB_6129_04.ChannelIndex.Channel_IRBlau].Channels[(int)ChannelIndex.Channel_TP4Blau].Application.GetType().Equals(typeof(App_LszNebenstelleTaste)) ||
+                            Product.Channels[(int)Pr_BAUB_6129_04.ChannelIndex.Channel_IRBlau].Channels[(int)ChannelIndex.Channel_TP4Blau].Application.GetType().Equals(typeof(App_RtrBetriebsartTaste)) ||
+                            Product.Channels[(int)Pr_BAUB_6129_04.ChannelIndex.Channel_IRBlau].Channels[(int)ChannelIndex.Channel_TP4Blau].Application.GetType().Equals(typeof(App_MehrfachTaste)) ||
+                            Product.Channels[(int)Pr_BAUB_6129_04.ChannelIndex.Channel_IRBlau].Channels[(int)ChannelIndex.Channel_TP4Blau].Application.GetType().Equals(typeof(App_StufenschalterTaste))
                             )
                             return true;
                         else
@@ -2534,7 +2534,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 {
                     get
                     {
-                        return Product.Channels[1].Channels[9];
+                        return Product.Channels[(int)Pr_BAUB_6129_04.ChannelIndex.Channel_IRBlau].Channels[(int)ChannelIndex.Channel_TP5BlauRechts];
                     }
                 }
 
@@ -2604,16 +2604,16 @@ namespace MELMENEX.toolB.ProductDatabase
                     {
                         // The last paired check of the blue group; positions 10 to 14 are unpaired
                         // and have no Exists override.
-                        if (Product.Channels[1].Channels[8].Application.GetType().Equals(typeof(App_SchaltenTaste)) ||
-                            Product.Channels[1].Channels[8].Application.GetType().Equals(typeof(App_WertTaste)) ||
-                            Product.Channels[1].Channels[8].Application.GetType().Equals(typeof(App_Wert_2Obj_Taste)) ||
-                            Product.Channels[1].Channels[8].Application.GetType().Equals(typeof(App_KurzLangTaste)) ||
-                            Product.Channels[1].Channels[8].Application.GetType().Equals(typeof(App_DimmenTaste)) ||
-                            Product.Channels[1].Channels[8].Application.GetType().Equals(typeof(App_JalousieTaste)) ||
-                            Product.Channels[1].Channels[8].Application.GetType().Equals(typeof(App_LszNebenstelleTaste)) ||
-                            Product.Channels[1].Channels[8].Application.GetType().Equals(typeof(App_RtrBetriebsartTaste)) ||
-                            Product.Channels[1].Channels[8].Application.GetType().Equals(typeof(App_MehrfachTaste)) ||
-                            Product.Channels[1].Channels[8].Application.GetType().Equals(typeof(App_StufenschalterTaste))
+                        if (Product.Channels[(int)Pr_BAUB_6129_04.ChannelIndex.Channel_IRBlau].Channels[(int)ChannelIndex.Channel_TP5Blau].Application.GetType().Equals(typeof(App_SchaltenTaste)) ||
+                            Product.Channels[(int)Pr_BAUB_6129_04.ChannelIndex.Channel_IRBlau].Channels[(int)ChannelIndex.Channel_TP5Blau].Application.GetType().Equals(typeof(App_WertTaste)) ||
+                            Product.Channels[(int)Pr_BAUB_6129_04.ChannelIndex.Channel_IRBlau].Channels[(int)ChannelIndex.Channel_TP5Blau].Application.GetType().Equals(typeof(App_Wert_2Obj_Taste)) ||
+                            Product.Channels[(int)Pr_BAUB_6129_04.ChannelIndex.Channel_IRBlau].Channels[(int)ChannelIndex.Channel_TP5Blau].Application.GetType().Equals(typeof(App_KurzLangTaste)) ||
+                            Product.Channels[(int)Pr_BAUB_6129_04.ChannelIndex.Channel_IRBlau].Channels[(int)ChannelIndex.Channel_TP5Blau].Application.GetType().Equals(typeof(App_DimmenTaste)) ||
+                            Product.Channels[(int)Pr_BAUB_6129_04.ChannelIndex.Channel_IRBlau].Channels[(int)ChannelIndex.Channel_TP5Blau].Application.GetType().Equals(typeof(App_JalousieTaste)) ||
+                            Product.Channels[(int)Pr_BAUB_6129_04.ChannelIndex.Channel_IRBlau].Channels[(int)ChannelIndex.Channel_TP5Blau].Application.GetType().Equals(typeof(App_LszNebenstelleTaste)) ||
+                            Product.Channels[(int)Pr_BAUB_6129_04.ChannelIndex.Channel_IRBlau].Channels[(int)ChannelIndex.Channel_TP5Blau].Application.GetType().Equals(typeof(App_RtrBetriebsartTaste)) ||
+                            Product.Channels[(int)Pr_BAUB_6129_04.ChannelIndex.Channel_IRBlau].Channels[(int)ChannelIndex.Channel_TP5Blau].Application.GetType().Equals(typeof(App_MehrfachTaste)) ||
+                            Product.Channels[(int)Pr_BAUB_6129_04.ChannelIndex.Channel_IRBlau].Channels[(int)ChannelIndex.Channel_TP5Blau].Application.GetType().Equals(typeof(App_StufenschalterTaste))
                             )
                             return true;
                         else
@@ -3109,7 +3109,7 @@ namespace MELMENEX.toolB.ProductDatabase
             {
                 get
                 {
-                    return Product.Channels[3];
+                    return Product.Channels[(int)ChannelIndex.Channel_Wippe1Rechts];
                 }
             }
 
@@ -3200,16 +3200,16 @@ namespace MELMENEX.toolB.ProductDatabase
                     // The ten tests are listed in a different order than on the infrared right
                     // halves; with || only the set matters. Channels[2] must have its Application
                     // set, since GetType is called on it.
-                    if (Product.Channels[2].Application.GetType().Equals(typeof(App_SchaltenTaste)) ||
-                        Product.Channels[2].Application.GetType().Equals(typeof(App_DimmenTaste)) ||
-                        Product.Channels[2].Application.GetType().Equals(typeof(App_JalousieTaste)) ||
-                        Product.Channels[2].Application.GetType().Equals(typeof(App_WertTaste)) ||
-                        Product.Channels[2].Application.GetType().Equals(typeof(App_Wert_2Obj_Taste)) ||
-                        Product.Channels[2].Application.GetType().Equals(typeof(App_LszNebenstelleTaste)) ||
-                        Product.Channels[2].Application.GetType().Equals(typeof(App_StufenschalterTaste)) ||
-                        Product.Channels[2].Application.GetType().Equals(typeof(App_MehrfachTaste)) ||
-                        Product.Channels[2].Application.GetType().Equals(typeof(App_KurzLangTaste)) ||
-                        Product.Channels[2].Application.GetType().Equals(typeof(App_RtrBetriebsartTaste))
+                    if (Product.Channels[(int)ChannelIndex.Channel_Wippe1].Application.GetType().Equals(typeof(App_SchaltenTaste)) ||
+                        Product.Channels[(int)ChannelIndex.Channel_Wippe1].Application.GetType().Equals(typeof(App_DimmenTaste)) ||
+                        Product.Channels[(int)ChannelIndex.Channel_Wippe1].Application.GetType().Equals(typeof(App_JalousieTaste)) ||
+                        Product.Channels[(int)ChannelIndex.Channel_Wippe1].Application.GetType().Equals(typeof(App_WertTaste)) ||
+                        Product.Channels[(int)ChannelIndex.Channel_Wippe1].Application.GetType().Equals(typeof(App_Wert_2Obj_Taste)) ||
+                        Product.Channels[(int)ChannelIndex.Channel_Wippe1].Application.GetType().Equals(typeof(App_LszNebenstelleTaste)) ||
+                        Product.Channels[(int)ChannelIndex.Channel_Wippe1].Application.GetType().Equals(typeof(App_StufenschalterTaste)) ||
+                        Product.Channels[(int)ChannelIndex.Channel_Wippe1].Application.GetType().Equals(typeof(App_MehrfachTaste)) ||
+                        Product.Channels[(int)ChannelIndex.Channel_Wippe1].Application.GetType().Equals(typeof(App_KurzLangTaste)) ||
+                        Product.Channels[(int)ChannelIndex.Channel_Wippe1].Application.GetType().Equals(typeof(App_RtrBetriebsartTaste))
                         )
                         return true;
                     else
@@ -3433,7 +3433,7 @@ namespace MELMENEX.toolB.ProductDatabase
             {
                 get
                 {
-                    return Product.Channels[7];
+                    return Product.Channels[(int)ChannelIndex.Channel_Wippe2Rechts];
                 }
             }
 
@@ -3521,16 +3521,16 @@ namespace MELMENEX.toolB.ProductDatabase
                 {
                     // Position 6 must be Channel_Wippe2 with a non-null Application; an extra
                     // top-level channel inserted earlier would shift this to the wrong entry.
-                    if (Product.Channels[6].Application.GetType().Equals(typeof(App_SchaltenTaste)) ||
-                        Product.Channels[6].Application.GetType().Equals(typeof(App_DimmenTaste)) ||
-                        Product.Channels[6].Application.GetType().Equals(typeof(App_JalousieTaste)) ||
-                        Product.Channels[6].Application.GetType().Equals(typeof(App_WertTaste)) ||
-                        Product.Channels[6].Application.GetType().Equals(typeof(App_Wert_2Obj_Taste)) ||
-                        Product.Channels[6].Application.GetType().Equals(typeof(App_LszNebenstelleTaste)) ||
-                        Product.Channels[6].Application.GetType().Equals(typeof(App_StufenschalterTaste)) ||
-                        Product.Channels[6].Application.GetType().Equals(typeof(App_MehrfachTaste)) ||
-                        Product.Channels[6].Application.GetType().Equals(typeof(App_KurzLangTaste)) ||
-                        Product.Channels[6].Application.GetType().Equals(typeof(App_RtrBetriebsartTaste))
+                    if (Product.Channels[(int)ChannelIndex.Channel_Wippe2].Application.GetType().Equals(typeof(App_SchaltenTaste)) ||
+                        Product.Channels[(int)ChannelIndex.Channel_Wippe2].Application.GetType().Equals(typeof(App_DimmenTaste)) ||
+                        Product.Channels[(int)ChannelIndex.Channel_Wippe2].Application.GetType().Equals(typeof(App_JalousieTaste)) ||
+                        Product.Channels[(int)ChannelIndex.Channel_Wippe2].Application.GetType().Equals(typeof(App_WertTaste)) ||
+                        Product.Channels[(int)ChannelIndex.Channel_Wippe2].Application.GetType().Equals(typeof(App_Wert_2Obj_Taste)) ||
+                        Product.Channels[(int)ChannelIndex.Channel_Wippe2].Application.GetType().Equals(typeof(App_LszNebenstelleTaste)) ||
+                        Product.Channels[(int)ChannelIndex.Channel_Wippe2].Application.GetType().Equals(typeof(App_StufenschalterTaste)) ||
+                        Product.Channels[(int)ChannelIndex.Channel_Wippe2].Application.GetType().Equals(typeof(App_MehrfachTaste)) ||
+                        Product.Channels[(int)ChannelIndex.Channel_Wippe2].Application.GetType().Equals(typeof(App_KurzLangTaste)) ||
+                        Product.Channels[(int)ChannelIndex.Channel_Wippe2].Application.GetType().Equals(typeof(App_RtrBetriebsartTaste))
                         )
                         return true;
                     else
@@ -3752,7 +3752,7 @@ namespace MELMENEX.toolB.ProductDatabase
             {
                 get
                 {
-                    return Product.Channels[11];
+                    return Product.Channels[(int)ChannelIndex.Channel_Wippe3Rechts];
                 }
             }
 
@@ -3839,16 +3839,16 @@ namespace MELMENEX.toolB.ProductDatabase
                 {
                     // Position 10 must be Channel_Wippe3 with its Application set, since GetType
                     // is called on it in each test.
-                    if (Product.Channels[10].Application.GetType().Equals(typeof(App_SchaltenTaste)) ||
-                        Product.Channels[10].Application.GetType().Equals(typeof(App_DimmenTaste)) ||
-                        Product.Channels[10].Application.GetType().Equals(typeof(App_JalousieTaste)) ||
-                        Product.Channels[10].Application.GetType().Equals(typeof(App_WertTaste)) ||
-                        Product.Channels[10].Application.GetType().Equals(typeof(App_Wert_2Obj_Taste)) ||
-                        Product.Channels[10].Application.GetType().Equals(typeof(App_LszNebenstelleTaste)) ||
-                        Product.Channels[10].Application.GetType().Equals(typeof(App_StufenschalterTaste)) ||
-                        Product.Channels[10].Application.GetType().Equals(typeof(App_MehrfachTaste)) ||
-                        Product.Channels[10].Application.GetType().Equals(typeof(App_KurzLangTaste)) ||
-                        Product.Channels[10].Application.GetType().Equals(typeof(App_RtrBetriebsartTaste))
+                    if (Product.Channels[(int)ChannelIndex.Channel_Wippe3].Application.GetType().Equals(typeof(App_SchaltenTaste)) ||
+                        Product.Channels[(int)ChannelIndex.Channel_Wippe3].Application.GetType().Equals(typeof(App_DimmenTaste)) ||
+                        Product.Channels[(int)ChannelIndex.Channel_Wippe3].Application.GetType().Equals(typeof(App_JalousieTaste)) ||
+                        Product.Channels[(int)ChannelIndex.Channel_Wippe3].Application.GetType().Equals(typeof(App_WertTaste)) ||
+                        Product.Channels[(int)ChannelIndex.Channel_Wippe3].Application.GetType().Equals(typeof(App_Wert_2Obj_Taste)) ||
+                        Product.Channels[(int)ChannelIndex.Channel_Wippe3].Application.GetType().Equals(typeof(App_LszNebenstelleTaste)) ||
+                        Product.Channels[(int)ChannelIndex.Channel_Wippe3].Application.GetType().Equals(typeof(App_StufenschalterTaste)) ||
+                        Product.Channels[(int)ChannelIndex.Channel_Wippe3].Application.GetType().Equals(typeof(App_MehrfachTaste)) ||
+                        Product.Channels[(int)ChannelIndex.Channel_Wippe3].Application.GetType().Equals(typeof(App_KurzLangTaste)) ||
+                        Product.Channels[(int)ChannelIndex.Channel_Wippe3].Application.GetType().Equals(typeof(App_RtrBetriebsartTaste))
                         )
                         return true;
                     else
@@ -4432,8 +4432,8 @@ namespace MELMENEX.toolB.ProductDatabase
         #endregion
 
         /// <summary>
-        /// Mirrors the product's top-level Channels array, so the hard-coded indices used above
-        /// match these names: Channel_Wippe1 is 2, Channel_Wippe2 is 6, Channel_Wippe3 is 10, and
+        /// Mirrors the product's top-level Channels array, which the channels above index through
+        /// these names: Channel_Wippe1 is 2, Channel_Wippe2 is 6, Channel_Wippe3 is 10, and
         /// their right halves are 3, 7 and 11.
         /// </summary>
         public enum ChannelIndex
