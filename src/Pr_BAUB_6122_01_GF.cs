@@ -47,11 +47,11 @@ namespace MELMENEX.toolB.ProductDatabase
 		{
 			// The constructor has already run Initialize with address 0, so the assignments below
 			// must follow it for the caller's address, area type and visibility to stand.
-			Pr_BAUB_6122_01_GF dataBase_Entry = new Pr_BAUB_6122_01_GF();
-			dataBase_Entry.Address	= address;
-			dataBase_Entry.AreaType	= areaType;
-			dataBase_Entry.Visible	= visible;
-			return dataBase_Entry;
+			Pr_BAUB_6122_01_GF product = new Pr_BAUB_6122_01_GF();
+			product.Address	= address;
+			product.AreaType	= areaType;
+			product.Visible	= visible;
+			return product;
 		}
 
 		public override Parameter[] Parameters

@@ -43,11 +43,11 @@ namespace MELMENEX.toolB.ProductDatabase
 		{
 			// Initialize has already run in the constructor, so the property assignments that
 			// follow override its zero address and area.
-			Pr_BAUB_6122_02 dataBase_Entry = new Pr_BAUB_6122_02();
-			dataBase_Entry.Address	= address;
-			dataBase_Entry.AreaType	= areaType;
-			dataBase_Entry.Visible	= visible;
-			return dataBase_Entry;
+			Pr_BAUB_6122_02 product = new Pr_BAUB_6122_02();
+			product.Address	= address;
+			product.AreaType	= areaType;
+			product.Visible	= visible;
+			return product;
 		}
 
 		public override Parameter[] Parameters
